@@ -109,6 +109,41 @@ namespace SolriRex
         /// </summary>
         [DispId(31), PreserveSig, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool RetrieveCall();
+        public virtual extern event _DRenmelorCTIXEvents_LoggedInEventHandler LoggedIn;
+        public virtual extern event _DRenmelorCTIXEvents_LoggedOutEventHandler LoggedOut;
+        public virtual extern event _DRenmelorCTIXEvents_UnknownEventEventHandler UnknownEvent;
+        public virtual extern event _DRenmelorCTIXEvents_AgentStatusCNGedEventHandler AgentStatusCNGed;
+        public virtual extern event _DRenmelorCTIXEvents_CallInformationEventHandler CallInformation;
+        public virtual extern event _DRenmelorCTIXEvents_AnsweredEventHandler Answered;
+        public virtual extern event _DRenmelorCTIXEvents_CallIdleEventHandler CallIdle;
+        public virtual extern event _DRenmelorCTIXEvents_DialToneEventHandler DialTone;
+        public virtual extern event _DRenmelorCTIXEvents_ConferencedEventHandler Conferenced;
+        public virtual extern event _DRenmelorCTIXEvents_agentStatusEventHandler agentStatus;
+        public virtual extern event _DRenmelorCTIXEvents_TextMessageEventHandler TextMessage;
+        public virtual extern event _DRenmelorCTIXEvents_TransferedEventHandler Transfered;
+        public virtual extern event _DRenmelorCTIXEvents_MInboundCallEventHandler MInboundCall;
+        public virtual extern event _DRenmelorCTIXEvents_MAnsweredEventHandler MAnswered;
+        public virtual extern event _DRenmelorCTIXEvents_MCallIdleEventHandler MCallIdle;
+        public virtual extern event _DRenmelorCTIXEvents_MDialToneEventHandler MDialTone;
+        public virtual extern event _DRenmelorCTIXEvents_MConferencedEventHandler MConferenced;
+        public virtual extern event _DRenmelorCTIXEvents_MTransferedEventHandler MTransfered;
+        public virtual extern event _DRenmelorCTIXEvents_MTextMessageEventHandler MTextMessage;
+        public virtual extern event _DRenmelorCTIXEvents_DeviceStatusEventHandler DeviceStatus;
+        public virtual extern event _DRenmelorCTIXEvents_ConnectionBrokenEventHandler ConnectionBroken;
+        public virtual extern event _DRenmelorCTIXEvents_ConnectionReadyEventHandler ConnectionReady;
+        public virtual extern event _DRenmelorCTIXEvents_AgentStatisticsEventHandler AgentStatistics;
+        public virtual extern event _DRenmelorCTIXEvents_WaitforServiceEventHandler WaitforService;
+        public virtual extern event _DRenmelorCTIXEvents_DestBusyEventHandler DestBusy;
+        public virtual extern event _DRenmelorCTIXEvents_DestInvalidEventHandler DestInvalid;
+        public virtual extern event _DRenmelorCTIXEvents_InboundCallEventHandler InboundCall;
+    }
+
+    /// <summary>
+    /// The control as callers name it: its default interface and its events, created as RenmelorCTIXClass.
+    /// </summary>
+    [ComImport, Guid("2EEAC19E-C64A-427E-B572-6BC8BEE650EB"), CoClass(typeof(RenmelorCTIXClass))]
+    public interface RenmelorCTIX : _DRenmelorCTIX, _DRenmelorCTIXEvents_Event
+    {
     }
 
     /// <summary>

@@ -240,4 +240,41 @@ namespace SolriRex {
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DRenmelorCTIXEvents_agentStatusEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string agentName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string agentID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string deviceAddress, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string loginTime, short status, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string cause);
+
+    /// <summary>
+    /// The control's events as .NET events; the runtime hands their add and remove to the
+    /// provider named in ComEventInterface, which advises a sink on the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DRenmelorCTIXEvents), typeof(_DRenmelorCTIXEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DRenmelorCTIXEvents_Event {
+        event _DRenmelorCTIXEvents_LoggedInEventHandler LoggedIn;
+        event _DRenmelorCTIXEvents_LoggedOutEventHandler LoggedOut;
+        event _DRenmelorCTIXEvents_UnknownEventEventHandler UnknownEvent;
+        event _DRenmelorCTIXEvents_AgentStatusCNGedEventHandler AgentStatusCNGed;
+        event _DRenmelorCTIXEvents_CallInformationEventHandler CallInformation;
+        event _DRenmelorCTIXEvents_AnsweredEventHandler Answered;
+        event _DRenmelorCTIXEvents_CallIdleEventHandler CallIdle;
+        event _DRenmelorCTIXEvents_DialToneEventHandler DialTone;
+        event _DRenmelorCTIXEvents_ConferencedEventHandler Conferenced;
+        event _DRenmelorCTIXEvents_agentStatusEventHandler agentStatus;
+        event _DRenmelorCTIXEvents_TextMessageEventHandler TextMessage;
+        event _DRenmelorCTIXEvents_TransferedEventHandler Transfered;
+        event _DRenmelorCTIXEvents_MInboundCallEventHandler MInboundCall;
+        event _DRenmelorCTIXEvents_MAnsweredEventHandler MAnswered;
+        event _DRenmelorCTIXEvents_MCallIdleEventHandler MCallIdle;
+        event _DRenmelorCTIXEvents_MDialToneEventHandler MDialTone;
+        event _DRenmelorCTIXEvents_MConferencedEventHandler MConferenced;
+        event _DRenmelorCTIXEvents_MTransferedEventHandler MTransfered;
+        event _DRenmelorCTIXEvents_MTextMessageEventHandler MTextMessage;
+        event _DRenmelorCTIXEvents_DeviceStatusEventHandler DeviceStatus;
+        event _DRenmelorCTIXEvents_ConnectionBrokenEventHandler ConnectionBroken;
+        event _DRenmelorCTIXEvents_ConnectionReadyEventHandler ConnectionReady;
+        event _DRenmelorCTIXEvents_AgentStatisticsEventHandler AgentStatistics;
+        event _DRenmelorCTIXEvents_WaitforServiceEventHandler WaitforService;
+        event _DRenmelorCTIXEvents_DestBusyEventHandler DestBusy;
+        event _DRenmelorCTIXEvents_DestInvalidEventHandler DestInvalid;
+        event _DRenmelorCTIXEvents_InboundCallEventHandler InboundCall;
+    }
 }
