@@ -1493,8 +1493,8 @@ namespace SolriRex {
         }
         
         /// <summary>
-        /// Runs the finalizer's cleanup now, then tells the runtime not to finalize this instance,
-        /// so the cleanup runs once rather than again during collection.
+        /// Runs the cleanup in Finalize now. Finalize is a plain method that collection never
+        /// calls, so SuppressFinalize changes nothing and a provider never disposed stays advised.
         /// </summary>
         public void Dispose() {
             this.Finalize();
