@@ -23,21 +23,19 @@ namespace SolriRex {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         /// <summary>
-        /// Looks up the connection point for the event interface identified by the GUID below and
+        /// Looks up the connection point for _DRenmelorCTIXEvents, the event interface, and
         /// starts an empty helper list. Only called while m_ConnectionPoint is null and the
         /// instance lock is held.
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // Interface ID of the event interface. The Guid(byte[]) constructor needs exactly 16
-            // bytes and reads the first eight as little-endian fields, so these bytes are not in
-            // the same order as the GUID's string form.
-            System.Guid tmp = new System.Guid(new byte[] { 18, 240, 125, 110, 190, 1, 131, 78, 132, 192, 239, 170, 8, 103, 211, 19 });
+            // Interface ID of the event interface, which FindConnectionPoint takes by reference.
+            System.Guid eventInterfaceId = typeof(_DRenmelorCTIXEvents).GUID;
             // The ComTypes declaration returns no HRESULT, so a container without this connection
             // point makes this call throw. m_ConnectionPoint then stays null, and the next add
             // tries the lookup again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             // Created only after the lookup has succeeded, so a failed lookup leaves the list as
             // it was.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
