@@ -217,10 +217,10 @@ namespace SolriRex
         [DispId(30), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool HoldCall();
         /// <summary>
-        /// DispId 0x1f is 31, the same id the class gives RetrieveCall; the two must stay equal or
-        /// the class and interface would invoke different methods.
+        /// The same DispId the class gives RetrieveCall; the two must stay equal or the class and
+        /// interface would invoke different methods.
         /// </summary>
-        [DispId(0x1f), PreserveSig, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(31), PreserveSig, MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool RetrieveCall();
     }
 }
