@@ -50,11 +50,11 @@ namespace SolriRex {
         /// Each dispatch method checks its delegate for null and, if none is attached, returns
         /// without doing anything, so an unhandled event is dropped and COM sees a normal return.
         /// </summary>
-        public void LoggedIn(bool a) {
+        public void LoggedIn(bool IsMonitor) {
             if ((m_LoggedInDelegate != null)) {
                 // An exception thrown by the handler is not caught here, so it passes back out
                 // through this interface call to the caller.
-                m_LoggedInDelegate(a);
+                m_LoggedInDelegate(IsMonitor);
             }
         }
         
@@ -68,15 +68,15 @@ namespace SolriRex {
         /// The integer is passed on as received; nothing here checks it against a known set of
         /// values.
         /// </summary>
-        public void UnknownEvent(int a) {
+        public void UnknownEvent(int eventID) {
             if ((m_UnknownEventDelegate != null)) {
-                m_UnknownEventDelegate(a);
+                m_UnknownEventDelegate(eventID);
             }
         }
         
-        public void AgentStatusCNGed(int a) {
+        public void AgentStatusCNGed(int agentStatus) {
             if ((m_AgentStatusCNGedDelegate != null)) {
-                m_AgentStatusCNGedDelegate(a);
+                m_AgentStatusCNGedDelegate(agentStatus);
             }
         }
         
@@ -85,15 +85,15 @@ namespace SolriRex {
         /// match the interface signature, swapping or retyping a parameter here or in the delegate
         /// would break dispatch.
         /// </summary>
-        public void CallInformation(string a, string b, string c, string d, string e, int f) {
+        public void CallInformation(string currentCallingParty, string currentCalledParty, string originalCallingParty, string originalCalledParty, string applicationData, int callType) {
             if ((m_CallInformationDelegate != null)) {
-                m_CallInformationDelegate(a, b, c, d, e, f);
+                m_CallInformationDelegate(currentCallingParty, currentCalledParty, originalCallingParty, originalCalledParty, applicationData, callType);
             }
         }
         
-        public void Answered(int a) {
+        public void Answered(int operationNumber) {
             if ((m_AnsweredDelegate != null)) {
-                m_AnsweredDelegate(a);
+                m_AnsweredDelegate(operationNumber);
             }
         }
         
@@ -120,15 +120,15 @@ namespace SolriRex {
         /// two are separate events with separate handlers; the short in the fifth position must
         /// stay short to match the interface.
         /// </summary>
-        public void agentStatus(string a, string b, string c, string d, short e, string f) {
+        public void agentStatus(string agentName, string agentID, string deviceAddress, string loginTime, short status, string cause) {
             if ((m_agentStatusDelegate != null)) {
-                m_agentStatusDelegate(a, b, c, d, e, f);
+                m_agentStatusDelegate(agentName, agentID, deviceAddress, loginTime, status, cause);
             }
         }
         
-        public void TextMessage(string a, string b, string c) {
+        public void TextMessage(string agentID, string address, string tmessage) {
             if ((m_TextMessageDelegate != null)) {
-                m_TextMessageDelegate(a, b, c);
+                m_TextMessageDelegate(agentID, address, tmessage);
             }
         }
         
@@ -142,51 +142,51 @@ namespace SolriRex {
         /// The M-prefixed methods are separate events from their unprefixed counterparts, each with
         /// its own delegate, so attaching a handler to one does not receive the other.
         /// </summary>
-        public void MInboundCall(string a, string b, string c, string d, string e, string f, int g) {
+        public void MInboundCall(string devAddress, string currentCallingParty, string currentCalledParty, string originalCallingParty, string originalCalledParty, string applicationData, int callType) {
             if ((m_MInboundCallDelegate != null)) {
-                m_MInboundCallDelegate(a, b, c, d, e, f, g);
+                m_MInboundCallDelegate(devAddress, currentCallingParty, currentCalledParty, originalCallingParty, originalCalledParty, applicationData, callType);
             }
         }
         
-        public void MAnswered(string a) {
+        public void MAnswered(string devAddress) {
             if ((m_MAnsweredDelegate != null)) {
-                m_MAnsweredDelegate(a);
+                m_MAnsweredDelegate(devAddress);
             }
         }
         
-        public void MCallIdle(string a) {
+        public void MCallIdle(string devAddress) {
             if ((m_MCallIdleDelegate != null)) {
-                m_MCallIdleDelegate(a);
+                m_MCallIdleDelegate(devAddress);
             }
         }
         
-        public void MDialTone(string a) {
+        public void MDialTone(string devAddress) {
             if ((m_MDialToneDelegate != null)) {
-                m_MDialToneDelegate(a);
+                m_MDialToneDelegate(devAddress);
             }
         }
         
-        public void MConferenced(string a) {
+        public void MConferenced(string devAddress) {
             if ((m_MConferencedDelegate != null)) {
-                m_MConferencedDelegate(a);
+                m_MConferencedDelegate(devAddress);
             }
         }
         
-        public void MTransfered(string a) {
+        public void MTransfered(string devAddress) {
             if ((m_MTransferedDelegate != null)) {
-                m_MTransferedDelegate(a);
+                m_MTransferedDelegate(devAddress);
             }
         }
         
-        public void MTextMessage(string a, string b, string c) {
+        public void MTextMessage(string agentID, string address, string tmessage) {
             if ((m_MTextMessageDelegate != null)) {
-                m_MTextMessageDelegate(a, b, c);
+                m_MTextMessageDelegate(agentID, address, tmessage);
             }
         }
         
-        public void DeviceStatus(string a, bool b) {
+        public void DeviceStatus(string deviceAddress, bool isIdle) {
             if ((m_DeviceStatusDelegate != null)) {
-                m_DeviceStatusDelegate(a, b);
+                m_DeviceStatusDelegate(deviceAddress, isIdle);
             }
         }
         
@@ -202,9 +202,9 @@ namespace SolriRex {
             }
         }
         
-        public void AgentStatistics(string a, string b) {
+        public void AgentStatistics(string SName, string SValue) {
             if ((m_AgentStatisticsDelegate != null)) {
-                m_AgentStatisticsDelegate(a, b);
+                m_AgentStatisticsDelegate(SName, SValue);
             }
         }
         
@@ -212,9 +212,9 @@ namespace SolriRex {
         /// The two int arguments come from the caller unchanged; no range is checked before they
         /// are forwarded.
         /// </summary>
-        public void WaitforService(int a, string b, int c) {
+        public void WaitforService(int RequestID, string CallingNbr, int LeaveTime) {
             if ((m_WaitforServiceDelegate != null)) {
-                m_WaitforServiceDelegate(a, b, c);
+                m_WaitforServiceDelegate(RequestID, CallingNbr, LeaveTime);
             }
         }
         
@@ -234,9 +234,9 @@ namespace SolriRex {
         /// InboundCall and MInboundCall take different arguments (two trailing ints here against
         /// six strings and one int there), so their handlers cannot be swapped.
         /// </summary>
-        public void InboundCall(string a, string b, string c, string d, string e, int f, int g) {
+        public void InboundCall(string currentCallingParty, string currentCalledParty, string originalCallingParty, string originalCalledParty, string applicationData, int callType, int operationNumber) {
             if ((m_InboundCallDelegate != null)) {
-                m_InboundCallDelegate(a, b, c, d, e, f, g);
+                m_InboundCallDelegate(currentCallingParty, currentCalledParty, originalCallingParty, originalCalledParty, applicationData, callType, operationNumber);
             }
         }
         
